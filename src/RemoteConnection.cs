@@ -9,8 +9,8 @@ namespace SmartSyncP
     {
         #region SERVER_LINKS
 
-        //******* app zalvovik domain name must be UPDATED IF DOMAIN CHANGES ***** 
-        public static string domainlink = "https://www.syncservice.example/";
+        //******* app zalvovik domain name: App.config's appSettings key "domainlink", else this one ***** 
+        public static string domainlink = System.Configuration.ConfigurationManager.AppSettings["domainlink"] ?? "https://www.syncservice.example/";
 
         //app zalvovik download page
         public static string domainlink_downloadpage = domainlink + "d/";

@@ -256,7 +256,7 @@ namespace SmartSyncP
 
             if (IniFileOperations.IniReadValue(Resources.downloadpath) == "")
             {
-                pApp_DownloadPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + Resources.CloudGiantDownload;
+                pApp_DownloadPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + Resources.ZalvoVikDownload;
                 IniFileOperations.IniWriteValue(Resources.downloadpath, pApp_DownloadPath);
             }
             else
