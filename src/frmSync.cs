@@ -365,6 +365,9 @@ namespace SmartSyncP
             dtProcessing.Columns.Add(column_Version);
             dtProcessing.Columns.Add(column_SharedLink);
             dtProcessing.Columns.Add(column_ResourceType);
+            // Mono's DataGridView raises no RowsAdded for rows added to its bound table, so a
+            // queued row starts the processing here too (a second call does nothing).
+            dtProcessing.RowChanged += (sender, e) => { if (e.Action == DataRowAction.Add) NotifyNewFileAdded(); };
         }
 
         private void dgvSync_Sorted(object sender, EventArgs e)
@@ -1868,7 +1871,9 @@ namespace SmartSyncP
 
                 if (pApp_BackupScheduleType != Resources.manual)
                 {
-                    if (dtCurrentDay.ToString("hh:mm tt") == DateTime.Parse(pApp_BackupStartTime).ToString("hh:mm tt"))
+                    // The hourly backup starts each hour at the start time's minutes.
+                    string startTimeFormat = pApp_BackupScheduleType == Resources.hour ? "mm" : "hh:mm tt";
+                    if (dtCurrentDay.ToString(startTimeFormat) == DateTime.Parse(pApp_BackupStartTime).ToString(startTimeFormat))
                     {
                         if (pApp_BackupScheduleType == Resources.hour && pApp_LastBackup.ToString("MMM/dd/yyyy hh") != dtCurrentDay.ToString("MMM/dd/yyyy hh"))
                         {
