@@ -90,6 +90,8 @@ namespace SmartSyncP
                 StreamReader read_stream = new StreamReader(response_stream, utf8);
 
                 response = read_stream.ReadToEnd();
+                // Closing gives the connection back: a request waits while two are held.
+                HttpWResp.Close();
 
                 //cut the response at the end-of-record marker
                 if (response.Contains(EOR))

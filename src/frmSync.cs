@@ -814,12 +814,14 @@ namespace SmartSyncP
             string pProcess = "";
 
             Font boldFont = new Font(dgvProcessing.DefaultCellStyle.Font.FontFamily, dgvProcessing.DefaultCellStyle.Font.Size, System.Drawing.FontStyle.Bold);
-            dgvProcessing.Rows[ProcessingGridRowIndex].DefaultCellStyle.Font = boldFont;
+            // The grids and the tables bound to them change on the window's thread only: under Mono
+            // a grid changed by this thread while it paints crashes the program.
+            Invoke((MethodInvoker)delegate { dgvProcessing.Rows[ProcessingGridRowIndex].DefaultCellStyle.Font = boldFont; });
             try
             {
                 threadProcessingFTPFile .Join(400);
 
-                dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Percent0;
+                Invoke((MethodInvoker)delegate { dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Percent0; });
                 pProcess = dtProcessing.Rows[ProcessingGridRowIndex][column_CProcess].ToString();
                 string sFilename = dtProcessing.Rows[ProcessingGridRowIndex][column_CFileName].ToString();
                 string filepath = dtProcessing.Rows[ProcessingGridRowIndex][column_CFilePath].ToString();
@@ -916,7 +918,7 @@ namespace SmartSyncP
                         string formatedSize = getFormatedSize(prevousSlice);
                         formatedSize = sPercent + " " + formatedSize + uploaded;
 
-                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = formatedSize;
+                        Invoke((MethodInvoker)delegate { dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = formatedSize; });
 
                         TotalUploadRemainingInBytes -= StreamPosition2 - StreamPosition1;
                         UsedSpace += StreamPosition2 - StreamPosition1;
@@ -1027,7 +1029,7 @@ namespace SmartSyncP
                         string formatedSize = getFormatedSize(bytesReadTotal);
                         formatedSize = sPercent + " " + formatedSize + downloaded;
 
-                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = formatedSize;
+                        Invoke((MethodInvoker)delegate { dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = formatedSize; });
 
                         TotalUploadRemainingInBytes -= StreamPosition2 - StreamPosition1;
                         UsedSpace += StreamPosition2 - StreamPosition1;
@@ -1040,72 +1042,78 @@ namespace SmartSyncP
                 }
 
 
-                if (!isStopedByUser)
+                Invoke((MethodInvoker)delegate
                 {
-                    dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Percent100;
-
-                    if (pProcess == ProcessUpload)
+                    if (!isStopedByUser)
                     {
-                        UpdateProcessingRecordsToSyncRecords(ProcessingGridRowIndex, true);
-                    }
+                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Percent100;
 
-                    if (pProcess == ProcessCreateNewFolder)
-                    {
-                        UpdateProcessingRecordsToSyncRecords(ProcessingGridRowIndex, false);
-                    }
+                        if (pProcess == ProcessUpload)
+                        {
+                            UpdateProcessingRecordsToSyncRecords(ProcessingGridRowIndex, true);
+                        }
 
-                    if (pProcess == ProcessDelete)
-                    {
-                        DeleteSyncRecord(ProcessingGridRowIndex);
-                    }
+                        if (pProcess == ProcessCreateNewFolder)
+                        {
+                            UpdateProcessingRecordsToSyncRecords(ProcessingGridRowIndex, false);
+                        }
 
-                    if (pProcess == ProcessRename)
-                    {
-                        IndexOfFileAlreadyExistInSyncGrid = IsfilealreadyInUploadSync(sFilename);
-                        UpdateProcessingRecordsToSyncRecords(ProcessingGridRowIndex, true);
-                    }
+                        if (pProcess == ProcessDelete)
+                        {
+                            DeleteSyncRecord(ProcessingGridRowIndex);
+                        }
 
-                    if (pProcess == ProcessSharing)
-                    {
-                        IndexOfFileAlreadyExistInSyncGrid = IsfilealreadyInUploadSync(sFilename);
-                        UpdateProcessingRecordsToSyncRecords(ProcessingGridRowIndex, true);
+                        if (pProcess == ProcessRename)
+                        {
+                            IndexOfFileAlreadyExistInSyncGrid = IsfilealreadyInUploadSync(sFilename);
+                            UpdateProcessingRecordsToSyncRecords(ProcessingGridRowIndex, true);
+                        }
+
+                        if (pProcess == ProcessSharing)
+                        {
+                            IndexOfFileAlreadyExistInSyncGrid = IsfilealreadyInUploadSync(sFilename);
+                            UpdateProcessingRecordsToSyncRecords(ProcessingGridRowIndex, true);
+                        }
                     }
-                }
-                else
-                {
-                    dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = statusCancelled;
-                    dtProcessing.Rows[ProcessingGridRowIndex][column_CDetails] = dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus].ToString();
-                    TotalUploadRemainingInBytes -= long.Parse( dtProcessing.Rows[ProcessingGridRowIndex][column_CSizeInBytes].ToString()) - StreamPosition2;
-                }
+                    else
+                    {
+                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = statusCancelled;
+                        dtProcessing.Rows[ProcessingGridRowIndex][column_CDetails] = dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus].ToString();
+                        TotalUploadRemainingInBytes -= long.Parse( dtProcessing.Rows[ProcessingGridRowIndex][column_CSizeInBytes].ToString()) - StreamPosition2;
+                    }
+                });
             }
             catch ( Exception ex  )
             {
                 if (ex.Message != Threadwasbeingaborted)
                 {
-                    if (pProcess == ProcessUpload)
+                    Invoke((MethodInvoker)delegate
                     {
-                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Uploadproblemat + dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus].ToString();
-                    }
+                        if (pProcess == ProcessUpload)
+                        {
+                            dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Uploadproblemat + dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus].ToString();
+                        }
 
-                    if (pProcess == ProcessDownload)
-                    {
-                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Downloadproblemat + dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus].ToString();
-                    }
+                        if (pProcess == ProcessDownload)
+                        {
+                            dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Downloadproblemat + dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus].ToString();
+                        }
 
-                    if (pProcess == ProcessDelete)
-                    {
-                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Deleteproblem;
-                    }
+                        if (pProcess == ProcessDelete)
+                        {
+                            dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Deleteproblem;
+                        }
 
-                    if (pProcess == ProcessRename)
-                    {
-                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Renameproblem;
-                    }
+                        if (pProcess == ProcessRename)
+                        {
+                            dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Renameproblem;
+                        }
 
-                    if (pProcess == ProcessSharing)
-                    {
-                        dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Sharingproblem;
-                    }
+                        if (pProcess == ProcessSharing)
+                        {
+                            dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Sharingproblem;
+                        }
+                    });
                 }
             }
 
@@ -1119,7 +1127,7 @@ namespace SmartSyncP
                     dfs.Close();
 
                 Font boldFont1 = new Font(dgvProcessing.DefaultCellStyle.Font.FontFamily, dgvProcessing.DefaultCellStyle.Font.Size, System.Drawing.FontStyle.Regular);
-                dgvProcessing.Rows[ProcessingGridRowIndex].DefaultCellStyle.Font = boldFont1;
+                Invoke((MethodInvoker)delegate { dgvProcessing.Rows[ProcessingGridRowIndex].DefaultCellStyle.Font = boldFont1; });
             }
             catch
             {

@@ -1,0 +1,241 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using SmartSyncP.UserLibrary;
+using Xunit;
+
+namespace SmartSyncP.Tests
+{
+    [Collection("services")]
+    public class ProcessingQueueTests
+    {
+        readonly Services services;
+        readonly string localFolder = Path.Combine(Path.GetTempPath(), "queue-" + Guid.NewGuid().ToString("N"));
+
+        public ProcessingQueueTests(Services services)
+        {
+            this.services = services;
+            Directory.CreateDirectory(localFolder);
+        }
+
+        string Local(string name, byte[] content)
+        {
+            string path = Path.Combine(localFolder, name);
+            File.WriteAllBytes(path, content);
+            return path;
+        }
+
+        string OnServer(string name)
+        {
+            return Path.Combine(services.CloudFolder, name);
+        }
+
+        static byte[] Bytes(int count, int seed)
+        {
+            byte[] bytes = new byte[count];
+            new Random(seed).NextBytes(bytes);
+            return bytes;
+        }
+
+        /// <summary>The queue's rows of this file once none of them is waiting or running.</summary>
+        static string[] StatusesOf(frmSync sync, string name)
+        {
+            DataTable dtProcessing = Ui.Field<DataTable>(sync, "dtProcessing");
+            Func<DataRow[]> rows = () => dtProcessing.Select().Where(row => row["CFileName"].ToString() == name).ToArray();
+            Ui.Pump(() => rows().All(row => new[] { "Completed", "Canceled" }.Contains(row["CStatus"].ToString()) || row["CStatus"].ToString().Contains("problem"))
+                && !Ui.Field<bool>(sync, "_status_in_progress"), 30);
+            return rows().Select(row => row["CStatus"].ToString()).ToArray();
+        }
+
+        static void Select(frmSync sync, string name)
+        {
+            DataGridView dgvSync = Ui.Field<DataGridView>(sync, "dgvSync");
+            dgvSync.ClearSelection();
+            dgvSync.Rows.Cast<DataGridViewRow>().Single(row => row.Cells["FileName"].Value.ToString() == name).Selected = true;
+        }
+
+        [Fact]
+        public void BackupToCloudUploadsEachFile()
+        {
+            string[] files = { Local("backup one.txt", Bytes(3000, 1)), Local("backup two.bin", Bytes(70000, 2)) };
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                Ui.Call(sync, "ProcessSelectedFilesToUpload", files, true);
+
+                foreach (string file in files)
+                {
+                    string name = Path.GetFileName(file);
+                    Assert.Equal(new[] { "Completed" }, StatusesOf(sync, name));
+                    Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(OnServer(name)));
+                    Assert.Contains(name, Services.Listed(sync));
+                }
+                Ui.Call(sync, "btnRefresh_Click", null, EventArgs.Empty);
+                Assert.Equal("68.36 KB", Ui.Field<DataGridView>(sync, "dgvSync").Rows.Cast<DataGridViewRow>()
+                    .Single(row => row.Cells["FileName"].Value.ToString() == "backup two.bin").Cells["SSize"].Value);
+            });
+        }
+
+        [Fact]
+        public void AFileAlreadyOnTheServerIsReplacedCompletedOrSkippedAsTheDialogSays()
+        {
+            byte[] content = Bytes(20000, 3);
+            string replace = Local("exist replace.bin", content), partial = Local("exist partial.bin", content), skip = Local("exist skip.bin", content);
+            File.WriteAllBytes(OnServer("exist replace.bin"), Bytes(30000, 4));
+            File.WriteAllBytes(OnServer("exist partial.bin"), content.Take(7000).ToArray());
+            File.WriteAllBytes(OnServer("exist skip.bin"), Bytes(100, 5));
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                foreach (string[] answer in new[] { new[] { replace, "btnReplace" }, new[] { partial, "btnPartial" }, new[] { skip, "btnSkip" } })
+                {
+                    Ui.WhenShown("frmFileAlreadyExist", form => Ui.Field<Button>(form, answer[1]).PerformClick());
+                    Ui.Call(sync, "ProcessSelectedFilesToUpload", new[] { answer[0] }, true);
+                }
+
+                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "exist replace.bin"));
+                Assert.Equal(content, File.ReadAllBytes(OnServer("exist replace.bin")));
+                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "exist partial.bin"));
+                Assert.Equal(content, File.ReadAllBytes(OnServer("exist partial.bin")));
+                Assert.Empty(StatusesOf(sync, "exist skip.bin"));
+                Assert.Equal(100, new FileInfo(OnServer("exist skip.bin")).Length);
+            });
+        }
+
+        [Fact]
+        public void DownloadSavesTheFileInTheDownloadFolder()
+        {
+            byte[] content = Bytes(50000, 6);
+            File.WriteAllBytes(OnServer("download.bin"), content);
+            string downloadFolder = Path.Combine(localFolder, "downloads");
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                IniFileOperations.IniWriteValue("downloadpath", downloadFolder);
+                Ui.Call(sync, "InitializeVariables");
+                Select(sync, "download.bin");
+                Ui.Call(sync, "ProcessMenuItemDownload_Click", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "download.bin"));
+                Assert.Equal(content, File.ReadAllBytes(Path.Combine(downloadFolder, "download.bin")));
+            });
+        }
+
+        [Fact]
+        public void RenameRenamesOnTheServerInTheListAndInTheServicesRecords()
+        {
+            File.WriteAllText(OnServer("rename old.txt"), "rename\n");
+            File.WriteAllText(OnServer("rename taken.txt"), "taken\n");
+            using (WebClient client = new WebClient())
+                client.UploadString("http://localhost:8080/services/ShareResources.aspx", "1001,N,rename old.txt,user//cloud,1,r1n2m,01,01,file");
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                Rename(sync, "rename old.txt", "rename taken.txt");
+                Assert.Empty(StatusesOf(sync, "rename old.txt"));
+
+                Rename(sync, "rename old.txt", "rename new.txt");
+                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "rename old.txt"));
+                Assert.True(File.Exists(OnServer("rename new.txt")));
+                Assert.False(File.Exists(OnServer("rename old.txt")));
+                Assert.Contains("rename new.txt", Services.Listed(sync));
+                Assert.DoesNotContain("rename old.txt", Services.Listed(sync));
+            });
+            using (WebClient client = new WebClient())
+                Assert.Contains("rename new.txt|user//cloud|1|r1n2m", client.UploadString("http://localhost:8080/services/GetUserDBDetails.aspx", Services.Email + "," + Services.Password + ",1001"));
+        }
+
+        static void Rename(frmSync sync, string name, string newName)
+        {
+            Func<string> said = null;
+            Ui.WhenShown("frmRenameFile", form =>
+            {
+                Ui.Field<TextBox>(form, "txtboxNewFileName").Text = newName;
+                said = Ui.AnswerMessageBox("OK");
+                Ui.Field<Button>(form, "btnOk").PerformClick();
+            });
+            Select(sync, name);
+            Ui.Call(sync, "ProcessMenuItemRename_Click", null, EventArgs.Empty);
+            if (Services.Listed(sync).Contains(newName))
+                Assert.Equal("File already exist on Cloud", said());
+        }
+
+        [Fact]
+        public void DeleteAsksAndYesRemovesTheFile()
+        {
+            File.WriteAllText(OnServer("delete.txt"), "delete\n");
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                Select(sync, "delete.txt");
+                Ui.AnswerMessageBox("No");
+                Ui.Call(sync, "ProcessMenuItemDelete_Click", null, EventArgs.Empty);
+                Assert.Empty(StatusesOf(sync, "delete.txt"));
+
+                Ui.AnswerMessageBox("Yes");
+                Ui.Call(sync, "ProcessMenuItemDelete_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "delete.txt"));
+                Assert.False(File.Exists(OnServer("delete.txt")));
+                Assert.DoesNotContain("delete.txt", Services.Listed(sync));
+            });
+        }
+
+        [Fact]
+        public void NewFolderIsMadeOnTheServerAndATakenNameIsRefused()
+        {
+            File.WriteAllText(OnServer("folder taken"), "taken\n");
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                string said = null;
+                Ui.WhenShown("frmNewFolder", first =>
+                {
+                    Ui.Field<TextBox>(first, "txtboxNewFolderName").Text = "folder taken";
+                    Func<string> message = Ui.AnswerMessageBox("OK");
+                    Ui.WhenShown("frmNewFolder", second =>
+                    {
+                        said = message();
+                        Ui.Field<TextBox>(second, "txtboxNewFolderName").Text = "folder new";
+                        Ui.Field<Button>(second, "btnOk").PerformClick();
+                    });
+                    Ui.Field<Button>(first, "btnOk").PerformClick();
+                });
+                Ui.Call(sync, "btnNewFolder_Click", null, EventArgs.Empty);
+
+                Assert.Equal("Create New Folder", said);
+                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "folder new"));
+                Assert.True(Directory.Exists(OnServer("folder new")));
+                Assert.Contains("folder new", Services.Listed(sync));
+            });
+        }
+
+        [Fact]
+        public void CancelStopsTheRunningTransferAndAWaitingOne()
+        {
+            string[] files = { Local("cancel running.bin", Bytes(64 * 1024 * 1024, 7)), Local("cancel waiting.bin", Bytes(1000, 8)) };
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                DataGridView dgvProcessing = Ui.Field<DataGridView>(sync, "dgvProcessing");
+                Ui.Call(sync, "ProcessSelectedFilesToUpload", files, true);
+                int running = dgvProcessing.Rows.Count - 2, waiting = running + 1;
+                Assert.True(Ui.Pump(() => dgvProcessing.Rows[running].Cells["CStatus"].Value.ToString().Contains("Backuped")));
+
+                foreach (int row in new[] { waiting, running })
+                {
+                    dgvProcessing.ClearSelection();
+                    dgvProcessing.Rows[row].Selected = true;
+                    Ui.Call(sync, "ProcessMenuItemCancel_Click", null, EventArgs.Empty);
+                }
+
+                Assert.Equal(new[] { "Canceled" }, StatusesOf(sync, "cancel running.bin"));
+                Assert.Equal(new[] { "Canceled" }, StatusesOf(sync, "cancel waiting.bin"));
+                Assert.False(File.Exists(OnServer("cancel waiting.bin")));
+                Assert.True(new FileInfo(OnServer("cancel running.bin")).Length < new FileInfo(files[0]).Length);
+            });
+        }
+    }
+}
