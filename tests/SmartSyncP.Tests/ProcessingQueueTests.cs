@@ -40,23 +40,6 @@ namespace SmartSyncP.Tests
             return bytes;
         }
 
-        /// <summary>The queue's rows of this file once none of them is waiting or running.</summary>
-        static string[] StatusesOf(frmSync sync, string name)
-        {
-            DataTable dtProcessing = Ui.Field<DataTable>(sync, "dtProcessing");
-            Func<DataRow[]> rows = () => dtProcessing.Select().Where(row => row["CFileName"].ToString() == name).ToArray();
-            Ui.Pump(() => rows().All(row => new[] { "Completed", "Canceled" }.Contains(row["CStatus"].ToString()) || row["CStatus"].ToString().Contains("problem"))
-                && !Ui.Field<bool>(sync, "_status_in_progress"), 30);
-            return rows().Select(row => row["CStatus"].ToString()).ToArray();
-        }
-
-        static void Select(frmSync sync, string name)
-        {
-            DataGridView dgvSync = Ui.Field<DataGridView>(sync, "dgvSync");
-            dgvSync.ClearSelection();
-            dgvSync.Rows.Cast<DataGridViewRow>().Single(row => row.Cells["FileName"].Value.ToString() == name).Selected = true;
-        }
-
         [Fact]
         public void BackupToCloudUploadsEachFile()
         {
@@ -69,7 +52,7 @@ namespace SmartSyncP.Tests
                 foreach (string file in files)
                 {
                     string name = Path.GetFileName(file);
-                    Assert.Equal(new[] { "Completed" }, StatusesOf(sync, name));
+                    Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, name));
                     Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(OnServer(name)));
                     Assert.Contains(name, Services.Listed(sync));
                 }
@@ -96,11 +79,11 @@ namespace SmartSyncP.Tests
                     Ui.Call(sync, "ProcessSelectedFilesToUpload", new[] { answer[0] }, true);
                 }
 
-                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "exist replace.bin"));
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "exist replace.bin"));
                 Assert.Equal(content, File.ReadAllBytes(OnServer("exist replace.bin")));
-                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "exist partial.bin"));
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "exist partial.bin"));
                 Assert.Equal(content, File.ReadAllBytes(OnServer("exist partial.bin")));
-                Assert.Empty(StatusesOf(sync, "exist skip.bin"));
+                Assert.Empty(Services.StatusesOf(sync, "exist skip.bin"));
                 Assert.Equal(100, new FileInfo(OnServer("exist skip.bin")).Length);
             });
         }
@@ -116,10 +99,10 @@ namespace SmartSyncP.Tests
                 frmSync sync = Services.LogIn();
                 IniFileOperations.IniWriteValue("downloadpath", downloadFolder);
                 Ui.Call(sync, "InitializeVariables");
-                Select(sync, "download.bin");
+                Services.Select(sync, "download.bin");
                 Ui.Call(sync, "ProcessMenuItemDownload_Click", null, EventArgs.Empty);
 
-                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "download.bin"));
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "download.bin"));
                 Assert.Equal(content, File.ReadAllBytes(Path.Combine(downloadFolder, "download.bin")));
             });
         }
@@ -135,10 +118,10 @@ namespace SmartSyncP.Tests
             {
                 frmSync sync = Services.LogIn();
                 Rename(sync, "rename old.txt", "rename taken.txt");
-                Assert.Empty(StatusesOf(sync, "rename old.txt"));
+                Assert.Empty(Services.StatusesOf(sync, "rename old.txt"));
 
                 Rename(sync, "rename old.txt", "rename new.txt");
-                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "rename old.txt"));
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "rename old.txt"));
                 Assert.True(File.Exists(OnServer("rename new.txt")));
                 Assert.False(File.Exists(OnServer("rename old.txt")));
                 Assert.Contains("rename new.txt", Services.Listed(sync));
@@ -157,7 +140,7 @@ namespace SmartSyncP.Tests
                 said = Ui.AnswerMessageBox("OK");
                 Ui.Field<Button>(form, "btnOk").PerformClick();
             });
-            Select(sync, name);
+            Services.Select(sync, name);
             Ui.Call(sync, "ProcessMenuItemRename_Click", null, EventArgs.Empty);
             if (Services.Listed(sync).Contains(newName))
                 Assert.Equal("File already exist on Cloud", said());
@@ -170,14 +153,14 @@ namespace SmartSyncP.Tests
             Ui.Run(() =>
             {
                 frmSync sync = Services.LogIn();
-                Select(sync, "delete.txt");
+                Services.Select(sync, "delete.txt");
                 Ui.AnswerMessageBox("No");
                 Ui.Call(sync, "ProcessMenuItemDelete_Click", null, EventArgs.Empty);
-                Assert.Empty(StatusesOf(sync, "delete.txt"));
+                Assert.Empty(Services.StatusesOf(sync, "delete.txt"));
 
                 Ui.AnswerMessageBox("Yes");
                 Ui.Call(sync, "ProcessMenuItemDelete_Click", null, EventArgs.Empty);
-                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "delete.txt"));
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "delete.txt"));
                 Assert.False(File.Exists(OnServer("delete.txt")));
                 Assert.DoesNotContain("delete.txt", Services.Listed(sync));
             });
@@ -206,7 +189,7 @@ namespace SmartSyncP.Tests
                 Ui.Call(sync, "btnNewFolder_Click", null, EventArgs.Empty);
 
                 Assert.Equal("Create New Folder", said);
-                Assert.Equal(new[] { "Completed" }, StatusesOf(sync, "folder new"));
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "folder new"));
                 Assert.True(Directory.Exists(OnServer("folder new")));
                 Assert.Contains("folder new", Services.Listed(sync));
             });
@@ -231,8 +214,8 @@ namespace SmartSyncP.Tests
                     Ui.Call(sync, "ProcessMenuItemCancel_Click", null, EventArgs.Empty);
                 }
 
-                Assert.Equal(new[] { "Canceled" }, StatusesOf(sync, "cancel running.bin"));
-                Assert.Equal(new[] { "Canceled" }, StatusesOf(sync, "cancel waiting.bin"));
+                Assert.Equal(new[] { "Canceled" }, Services.StatusesOf(sync, "cancel running.bin"));
+                Assert.Equal(new[] { "Canceled" }, Services.StatusesOf(sync, "cancel waiting.bin"));
                 Assert.False(File.Exists(OnServer("cancel waiting.bin")));
                 Assert.True(new FileInfo(OnServer("cancel running.bin")).Length < new FileInfo(files[0]).Length);
             });

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -76,6 +77,23 @@ namespace SmartSyncP.Tests
             Ui.Field<Button>(login, "btnLogIn").PerformClick();
             Ui.Pump(() => Application.OpenForms.OfType<frmSync>().Any(f => f.Visible));
             return Application.OpenForms.OfType<frmSync>().Single();
+        }
+
+        /// <summary>The queue's rows of this file once none of them is waiting or running.</summary>
+        public static string[] StatusesOf(frmSync sync, string name)
+        {
+            DataTable dtProcessing = Ui.Field<DataTable>(sync, "dtProcessing");
+            Func<DataRow[]> rows = () => dtProcessing.Select().Where(row => row["CFileName"].ToString() == name).ToArray();
+            Ui.Pump(() => rows().All(row => new[] { "Completed", "Canceled" }.Contains(row["CStatus"].ToString()) || row["CStatus"].ToString().Contains("problem"))
+                && !Ui.Field<bool>(sync, "_status_in_progress"), 30);
+            return rows().Select(row => row["CStatus"].ToString()).ToArray();
+        }
+
+        public static void Select(frmSync sync, string name)
+        {
+            DataGridView dgvSync = Ui.Field<DataGridView>(sync, "dgvSync");
+            dgvSync.ClearSelection();
+            dgvSync.Rows.Cast<DataGridViewRow>().Single(row => row.Cells["FileName"].Value.ToString() == name).Selected = true;
         }
 
         /// <summary>The names listed in the main window's cloud file list.</summary>
