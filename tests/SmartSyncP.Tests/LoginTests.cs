@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace SmartSyncP.Tests
@@ -30,6 +31,15 @@ namespace SmartSyncP.Tests
                 Assert.False(Application.OpenForms.OfType<frmLoginScreen>().Single().Visible);
                 Assert.Contains("login.txt", Services.Listed(sync));
             });
+        }
+
+        [Fact]
+        public void LoadingTheMainWindowWritesTheShellRegistryEntry()
+        {
+            Registry.ClassesRoot.DeleteSubKeyTree(@"*\shell\Araxis Merge", false);
+            Ui.Run(() => Services.LogIn());
+            using (RegistryKey command = Registry.ClassesRoot.OpenSubKey(@"*\shell\Araxis Merge\command"))
+                Assert.Equal(@"C:\abcd.exe %1", command.GetValue(""));
         }
 
         [Fact]
