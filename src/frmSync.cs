@@ -687,6 +687,8 @@ namespace SmartSyncP
                             }
 
                             string sFileExistAction = ofrmFileAlreadyExist.sResult;
+                            // An operation that ended while the dialog was open may have moved the rows and this index.
+                            IndexOfFileAlreadyExistInSyncGrid = IsfilealreadyInUploadSync(getOnlyFileName(FileNames[i]));
                             if (sFileExistAction != FileUploadEXIT)
                             {
                                 DataRow oDataRow = dtProcessing.NewRow();
@@ -704,9 +706,9 @@ namespace SmartSyncP
                                 else
                                     oDataRow[column_CDetails] = sFileExistAction +" mode";
 
-                                oDataRow[column_SharedType] = dgvSync.Rows[IndexOfFileAlreadyExistInSyncGrid].Cells[column_SharedType].Value.ToString();
-                                oDataRow[column_Version] = dgvSync.Rows[IndexOfFileAlreadyExistInSyncGrid].Cells[column_Version].Value.ToString();
-                                oDataRow[column_SharedLink] = dgvSync.Rows[IndexOfFileAlreadyExistInSyncGrid].Cells[column_SharedLink].Value.ToString();
+                                oDataRow[column_SharedType] = dtSync.Rows[IndexOfFileAlreadyExistInSyncGrid][column_SharedType].ToString();
+                                oDataRow[column_Version] = dtSync.Rows[IndexOfFileAlreadyExistInSyncGrid][column_Version].ToString();
+                                oDataRow[column_SharedLink] = dtSync.Rows[IndexOfFileAlreadyExistInSyncGrid][column_SharedLink].ToString();
 
                                 file_Info1 = null;
                                 dtProcessing.Rows.Add(oDataRow);
@@ -839,7 +841,7 @@ namespace SmartSyncP
                 byte[] buffer = new Byte[BufferLength];
 
                 int bytesRead = 0;
-                int iFileAlreadyExistLength = 0;
+                long iFileAlreadyExistLength = 0;
 
                 FtpWebRequest request;
 
@@ -1184,10 +1186,11 @@ namespace SmartSyncP
 
                 if (ProcessType == ProcessUpload || ProcessType == ProcessCreateNewFolder)
                 {
-
-                    if (IndexOfFileAlreadyExistInSyncGrid >= 0)
+                    // This file's own row: the shared index is the last queued file's.
+                    int IndexOfFileInSyncGrid = IsfilealreadyInUploadSync(dgvProcessing.Rows[ProcessingRowIndex].Cells[column_CFileName].Value.ToString());
+                    if (IndexOfFileInSyncGrid >= 0)
                     {
-                        dtSync.Rows[IndexOfFileAlreadyExistInSyncGrid].Delete();
+                        dtSync.Rows[IndexOfFileInSyncGrid].Delete();
                     }
 
                     DataRow oDataRow = dtSync.NewRow();
@@ -1332,13 +1335,13 @@ namespace SmartSyncP
             return retSize;
         }
 
-        private int getAlreadyExistFileLengthToSkipAndAppend(string fname)
+        private long getAlreadyExistFileLengthToSkipAndAppend(string fname)
         {
             for (int i = 0; i < dtSync.Rows.Count; i++)
             {
                 if (dtSync.Rows[i][column_FileName].ToString().ToUpper() == fname.ToUpper())
                 {
-                    return Convert.ToInt32(dtSync.Rows[i][column_HiddenSize].ToString());
+                    return Convert.ToInt64(dtSync.Rows[i][column_HiddenSize].ToString());
                 }
             }
             return 0;

@@ -86,6 +86,66 @@ namespace SmartSyncP.Tests
                 Assert.Empty(Services.StatusesOf(sync, "exist skip.bin"));
                 Assert.Equal(100, new FileInfo(OnServer("exist skip.bin")).Length);
             });
+
+            // Past 2 GB on the server, as sparse files.
+            string large = Path.Combine(localFolder, "exist large.bin");
+            using (FileStream stream = File.Create(OnServer("exist large.bin")))
+                stream.SetLength(int.MaxValue + 1000L);
+            using (FileStream stream = File.Create(large))
+                stream.SetLength(int.MaxValue + 6000L);
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                Ui.WhenShown("frmFileAlreadyExist", form => Ui.Field<Button>(form, "btnPartial").PerformClick());
+                Ui.Call(sync, "ProcessSelectedFilesToUpload", new[] { large }, true);
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "exist large.bin"));
+            });
+            Assert.Equal(new FileInfo(large).Length, new FileInfo(OnServer("exist large.bin")).Length);
+        }
+
+        [Fact]
+        public void ReplacingBesideOtherOperationsInASortedListKeepsEachRowAndItsOwnShareLink()
+        {
+            Directory.CreateDirectory(OnServer("sorted"));
+            File.WriteAllBytes(OnServer("sorted/small.bin"), Bytes(10, 9));
+            File.WriteAllBytes(OnServer("sorted/middle.bin"), Bytes(20, 10));
+            File.WriteAllBytes(OnServer("sorted/largest.bin"), Bytes(30, 11));
+            using (WebClient client = new WebClient())
+            {
+                client.UploadString("http://localhost:8080/services/ShareResources.aspx", "1001,N,middle.bin,user//cloud//sorted,2,m1d2l,01,01,file");
+                client.UploadString("http://localhost:8080/services/ShareResources.aspx", "1001,N,largest.bin,user//cloud//sorted,2,l1r2g,01,01,file");
+            }
+            string[] files = { Local("sorted new.bin", Bytes(40, 12)), Local("largest.bin", Bytes(50, 13)) };
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                DataGridView dgvSync = Ui.Field<DataGridView>(sync, "dgvSync");
+                Func<string, int> row = name => dgvSync.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["FileName"].Value.ToString() == name).Index;
+                Ui.Call(sync, "dgvSync_CellDoubleClick", dgvSync, new DataGridViewCellEventArgs(dgvSync.Columns["FileName"].Index, row("sorted")));
+                // Two clicks on the Size header: largest first, so its row in the grid is not its row in the table, whose first row is "..".
+                dgvSync.Sort(dgvSync.Columns["SSize"], System.ComponentModel.ListSortDirection.Ascending);
+                dgvSync.Sort(dgvSync.Columns["SSize"], System.ComponentModel.ListSortDirection.Ascending);
+
+                Ui.WhenShown("frmFileShare", form =>
+                {
+                    Ui.Field<RadioButton>(form, "rdoSharePublic").Checked = true;
+                    Ui.Field<Button>(form, "btnOk").PerformClick();
+                });
+                Ui.Call(sync, "dgvSync_CellClick", dgvSync, new DataGridViewCellEventArgs(dgvSync.Columns["ShareImage"].Index, row("small.bin")));
+                // The sharing and the new file's backup end while the dialog is open, as when the user reads it.
+                Ui.WhenShown("frmFileAlreadyExist", form =>
+                {
+                    Services.StatusesOf(sync, "small.bin");
+                    Services.StatusesOf(sync, "sorted new.bin");
+                    Ui.Field<Button>(form, "btnReplace").PerformClick();
+                });
+                Ui.Call(sync, "ProcessSelectedFilesToUpload", files, true);
+                Assert.Equal("l1r2g", Ui.Field<DataTable>(sync, "dtProcessing").Select("CFileName = 'largest.bin'").Single()["SharedLink"]);
+
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "sorted new.bin"));
+                Assert.Equal(new[] { "Completed" }, Services.StatusesOf(sync, "largest.bin"));
+                Assert.Equal(new[] { "..", "largest.bin", "middle.bin", "small.bin", "sorted new.bin" }, Services.Listed(sync).OrderBy(name => name, StringComparer.Ordinal));
+            });
         }
 
         [Fact]
