@@ -1137,7 +1137,8 @@ namespace SmartSyncP
             isStopedByUser = false;
             _status_in_progress = false;
             startTimerRefresh = true;
-            NotifyNewFileAdded();
+            // On the window's thread, as for a newly queued row, so that two never start a worker at once.
+            Invoke((MethodInvoker)NotifyNewFileAdded);
         }
 
         private void UpdateSyncRecordsToProcessingRecords(string ProcessType, string Details, string xSharedID)
@@ -1769,6 +1770,9 @@ namespace SmartSyncP
 
             if (dr == DialogResult.Yes)
             {
+                 // The running operation stops here: once the window is gone its thread has nowhere to report.
+                 if (threadProcessingFTPFile != null)
+                     threadProcessingFTPFile.Abort();
                  ofrmLoginScreen.setFresh();
              }
              else

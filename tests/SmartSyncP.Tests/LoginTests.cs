@@ -1,7 +1,9 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -91,6 +93,26 @@ namespace SmartSyncP.Tests
 
                 Assert.True(Services.LogIn().Visible);
             });
+        }
+
+        [Fact]
+        public void LogOffDuringAnUploadStopsItAndTheProgramGoesOn()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "log off " + Guid.NewGuid().ToString("N") + ".bin");
+            File.WriteAllBytes(file, new byte[64 * 1024 * 1024]);
+            Ui.Run(() =>
+            {
+                frmSync sync = Services.LogIn();
+                Ui.Call(sync, "ProcessSelectedFilesToUpload", new[] { file }, true);
+                Assert.True(Ui.Pump(() => Ui.Field<DataTable>(sync, "dtProcessing").Rows[0]["CStatus"].ToString().Contains("Backuped")));
+
+                Ui.AnswerMessageBox("Yes");
+                Ui.Call(sync, "btnLogOff_Click", null, EventArgs.Empty);
+                Ui.Pump(() => false, 3);
+                Assert.True(Application.OpenForms.OfType<frmLoginScreen>().Single().Visible);
+                Assert.False(Ui.Field<Thread>(sync, "threadProcessingFTPFile").IsAlive);
+            });
+            Assert.True(new FileInfo(Path.Combine(services.CloudFolder, Path.GetFileName(file))).Length < 64 * 1024 * 1024);
         }
 
         [Fact]
