@@ -418,7 +418,7 @@ namespace SmartSyncP
             this.btnHelp.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
             this.btnHelp.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnHelp.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btnHelp.Margin = new System.Windows.Forms.Padding(0, 91, 0, 2);
+            this.btnHelp.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
             this.btnHelp.Name = "btnHelp";
             this.btnHelp.Size = new System.Drawing.Size(80, 80);
             this.btnHelp.Text = "Help";

@@ -32,6 +32,7 @@ namespace SmartSyncP.Tests
                 Assert.Equal("Cloud Giant - Manage My Files", sync.Text);
                 Assert.False(Application.OpenForms.OfType<frmLoginScreen>().Single().Visible);
                 Assert.Contains("login.txt", Services.Listed(sync));
+                Assert.Equal(Ui.Field<ToolStripButton>(sync, "btnUploadFile").Bounds.Top, Ui.Field<ToolStripButton>(sync, "btnHelp").Bounds.Top);
             });
         }
 
