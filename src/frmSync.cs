@@ -2154,7 +2154,9 @@ namespace SmartSyncP
             if (e.Url.OriginalString != adsurl1)
             {
                  e.Cancel = true;
-                 System.Diagnostics.Process.Start(e.Url.OriginalString);
+                 // Only a web page is handed to the desktop's launcher, never a local file or program.
+                 if (e.Url.Scheme == Uri.UriSchemeHttp || e.Url.Scheme == Uri.UriSchemeHttps)
+                     System.Diagnostics.Process.Start(e.Url.OriginalString);
             }
 
          
@@ -2166,7 +2168,9 @@ namespace SmartSyncP
             if (e.Url.OriginalString != adsurl2)
             {
                  e.Cancel = true;
-                 System.Diagnostics.Process.Start(e.Url.OriginalString);
+                 // Only a web page is handed to the desktop's launcher, never a local file or program.
+                 if (e.Url.Scheme == Uri.UriSchemeHttp || e.Url.Scheme == Uri.UriSchemeHttps)
+                     System.Diagnostics.Process.Start(e.Url.OriginalString);
             }
             
         }
