@@ -16,8 +16,10 @@ namespace SmartSyncP
             string strvalue = string.Empty;
             try
             {
-                RegistryKey rk = oRegistryKey.OpenSubKey(subKeyPath, false);
-                strvalue = rk.GetValue(KeyName).ToString();
+                using (RegistryKey rk = oRegistryKey.OpenSubKey(subKeyPath, false))
+                {
+                    strvalue = rk.GetValue(KeyName).ToString();
+                }
             }
             catch { }
             return strvalue;
@@ -32,8 +34,10 @@ namespace SmartSyncP
             string[] subkeys = null;
             try
             {
-                RegistryKey rk = oRegistryKey.OpenSubKey(subKeyPath, false);
-                subkeys = rk.GetSubKeyNames();
+                using (RegistryKey rk = oRegistryKey.OpenSubKey(subKeyPath, false))
+                {
+                    subkeys = rk.GetSubKeyNames();
+                }
                 if (subkeys != null)
                 {
                     for (int i = 0; i < subkeys.Length; i++)
@@ -60,8 +64,10 @@ namespace SmartSyncP
             try
             {
                 string strsubkeypath = subKeyPath;
-                RegistryKey rk = oRegistryKey.CreateSubKey(strsubkeypath);
-                rk.SetValue(KeyName, KeyValue, oRegistryValueKind);
+                using (RegistryKey rk = oRegistryKey.CreateSubKey(strsubkeypath))
+                {
+                    rk.SetValue(KeyName, KeyValue, oRegistryValueKind);
+                }
                 IsSucessfull = true;
             }
             catch
@@ -76,8 +82,10 @@ namespace SmartSyncP
             try
             {
                 string strsubkeypath = subKeyPath;
-                RegistryKey rk = oRegistryKey.CreateSubKey(strsubkeypath);
-                rk.CreateSubKey(KeyName);
+                using (RegistryKey rk = oRegistryKey.CreateSubKey(strsubkeypath))
+                {
+                    rk.CreateSubKey(KeyName).Close();
+                }
                 IsSucessfull = true;
             }
             catch

@@ -74,24 +74,26 @@ namespace SmartSyncP
                 // character, so the form values must be ASCII (URL-encoded) for the two to agree.
                 request.ContentLength = strFormValues.Length;
 
-                System.IO.StreamWriter sw = new StreamWriter(request.GetRequestStream(),
-                    System.Text.Encoding.ASCII);
-                sw.Write(strFormValues);
                 // Closing flushes the writer and ends the request body, so it must happen before
-                // GetResponse.
-                sw.Close();
+                // GetResponse; the using closes it when the write fails too.
+                using (System.IO.StreamWriter sw = new StreamWriter(request.GetRequestStream(),
+                    System.Text.Encoding.ASCII))
+                {
+                    sw.Write(strFormValues);
+                }
 
-                HttpWebResponse HttpWResp = (HttpWebResponse)request.GetResponse();
-                Stream response_stream = HttpWResp.GetResponseStream();
+                // Closing gives the connection back, also when the read fails: a request waits while two are held.
+                using (HttpWebResponse HttpWResp = (HttpWebResponse)request.GetResponse())
+                {
+                    Stream response_stream = HttpWResp.GetResponseStream();
 
-                //get the response
-                Encoding utf8 = Encoding.GetEncoding("utf-8");
+                    //get the response
+                    Encoding utf8 = Encoding.GetEncoding("utf-8");
 
-                StreamReader read_stream = new StreamReader(response_stream, utf8);
+                    StreamReader read_stream = new StreamReader(response_stream, utf8);
 
-                response = read_stream.ReadToEnd();
-                // Closing gives the connection back: a request waits while two are held.
-                HttpWResp.Close();
+                    response = read_stream.ReadToEnd();
+                }
 
                 //cut the response at the end-of-record marker
                 if (response.Contains(EOR))

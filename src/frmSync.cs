@@ -179,6 +179,7 @@ namespace SmartSyncP
 		string downloaded=" downloaded";
 		string uploaded=" Backuped";
 		string Sharingproblem="Sharing problem";
+		string CreateNewFolderproblem="Create New Folder problem";
 		string Renameproblem="Rename problem";
 		string Deleteproblem="Delete problem";
 		string Downloadproblemat="Download problem at ";
@@ -406,13 +407,12 @@ namespace SmartSyncP
                     result.Remove(result.ToString().LastIndexOf('\n'), 1);
                 }
 
-                
+                reader.Close();
+                response.Close();
+
               CreateUserDBDetails();
                 CreateUploadedFiledtTable(result);
                 CreateProcessingFiledtTable();
-
-                reader.Close();
-                response.Close();
             }
             catch
             {
@@ -1114,6 +1114,11 @@ namespace SmartSyncP
                         if (pProcess == ProcessSharing)
                         {
                             dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = Sharingproblem;
+                        }
+
+                        if (pProcess == ProcessCreateNewFolder)
+                        {
+                            dtProcessing.Rows[ProcessingGridRowIndex][column_CStatus] = CreateNewFolderproblem;
                         }
                     });
                 }
@@ -1919,7 +1924,7 @@ namespace SmartSyncP
 
         private void WriteFilesToBackupListInDat()
         {
-            string[] FileList = null;
+            string[] FileList = new string[0];
             List<string> AlreadyProcessingFiles = new List<string>();
             
             try
